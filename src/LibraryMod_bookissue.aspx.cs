@@ -558,4 +558,338 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
 
 
     #endregion
+
+    #region Handlers
+    protected void BtnBook_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void BtnClear_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void BtnError_AccessNoLookup_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void BtnLblNocard_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void BtnLib_click(object sender, EventArgs e)
+    {
+    }
+
+    protected void BtnNameGo_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void BtnRemove_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void BtnReser_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void BtnStuNameExit_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void BtnTraceAdd_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void BtnTraceDel_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void BtnTraceExit_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void Btngo_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void Btnsave_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void Btnsettingclose_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void Cbo_CardLibrary_OnSelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void ChkCancel_OnCheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void ChkDueDet_OnCheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void ChkreturnDet_OnCheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void GrdBookInHand_OnRowCreated(object sender, GridViewRowEventArgs e)
+    {
+    }
+
+    protected void GrdBookInHand_OnRowDataBound(object sender, GridViewRowEventArgs e)
+    {
+    }
+
+    protected void GrdBookInHand_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void GrdIssuingBook_OnRowDataBound(object sender, GridViewRowEventArgs e)
+    {
+    }
+
+    protected void GrdName_OnRowCreated(object sender, GridViewRowEventArgs e)
+    {
+    }
+
+    protected void GrdName_onselectedindexchanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void GrdReservedBkList_OnRowDataBound(object sender, GridViewRowEventArgs e)
+    {
+    }
+
+    protected void ImgBtnAccessBookDet_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void RblMemType_Selected(object sender, EventArgs e)
+    {
+    }
+
+    protected void Txtaccno_TextChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnIssueNo_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnIssueYes_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnMessNo_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnMessYes_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnReservedbkNo_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnReservedbkYes_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_Acc_exit1_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_DeleteDefNo_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_DeleteDefYes_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_No_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_ReturnLostclose_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_Yes_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_errorMsgclose_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_errorclose_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_go_book_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_go_libid_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_staff_Go_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_staff_exit1_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_std_exit1_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnaccno_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnadd_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btndel_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnissuname_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnissutype_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void chkissueDet_OnCheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void dd_search_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddlFine_OnSelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddl_staffdept_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddlbatch_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddlbranch_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddlcollege_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddldegree_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddllibrary_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddlsem_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void grdBook_OnRowCreated(object sender, GridViewRowEventArgs e)
+    {
+    }
+
+    protected void grdBook_onselectedindexchanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void grdStaff_OnRowCreated(object sender, GridViewRowEventArgs e)
+    {
+    }
+
+    protected void grdStaff_onselectedindexchanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void grdStudent_OnRowCreated(object sender, GridViewRowEventArgs e)
+    {
+    }
+
+    protected void grdStudent_onselectedindexchanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void imagebtnReservedPopup_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void imagebtnReservepopclose1_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void imagebtnpopclose1_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void imagebtnpopclose2_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void imagebtnpopclose4_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void lnkSetting_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void lnktracebook_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void rblfine_OnSelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rblissue_Selected(object sender, EventArgs e)
+    {
+    }
+
+    protected void txtRollNo_TextChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void txtaccnumber_OnTextChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void txtissuedate_OnTextChanged(object sender, EventArgs e)
+    {
+    }
+
+    #endregion
+
+    Hashtable hat = new Hashtable();
+
+    string GetCorrectDate(string date) { return date; }
+    int getday(DateTime date) { return 0; }
+    void CheckweekHoliday() { }
+    void dtload() { }
 }

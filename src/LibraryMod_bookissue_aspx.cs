@@ -413,7 +413,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control7));
             @__ctrl.ID = "UP_issue";
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "margin-top: -12px;");
+            ((object)(@__ctrl) as System.Web.UI.IAttributeAccessor)?.SetAttribute("style", "margin-top: -12px;");
             return @__ctrl;
         }
         
@@ -498,7 +498,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control13));
             @__ctrl.ID = "Up_MemType";
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "margin-top: -9px;");
+            ((object)(@__ctrl) as System.Web.UI.IAttributeAccessor)?.SetAttribute("style", "margin-top: -9px;");
             return @__ctrl;
         }
         

@@ -3,7 +3,6 @@
 namespace ASP {
     
     
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class librarymod_bookissue_aspx : global::LibraryMod_bookissue, System.Web.IHttpHandler {
 
 

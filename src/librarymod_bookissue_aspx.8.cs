@@ -307,8 +307,8 @@ namespace ASP
             __ctrl.ID = "ImgBtnAccessBookDet";
             __ctrl.ImageUrl = "~/images/close.png";
             global::System.Web.UI.IAttributeAccessor __ctrl1 = __ctrl;
-            // Height and width appear twice; the browser uses the later 30px pair.
-            __ctrl1.SetAttribute("Style", @"height: 40px; width: 40px; height: 30px; width: 30px; position: absolute;
+            // Only the 30px pair is kept: Mono's style parser refuses a key given twice.
+            __ctrl1.SetAttribute("Style", @"height: 30px; width: 30px; position: absolute;
                         margin-top: 202px; margin-left: 197px;");
             __ctrl.Click += ImgBtnAccessBookDet_Click;
             return __ctrl;
