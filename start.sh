@@ -11,7 +11,7 @@ if [ "${1:-}" = "stop" ]; then
 fi
 port=${1:-8080}; fcgi=${2:-9000}; site=$(realpath -m "${3:-site}")
 dotnet build BookIssue.csproj -nologo -v q >/dev/null
-if [ "$site" != "$(realpath site)" ]; then mkdir -p "$site"; cp -r site/. "$site/"; fi
+if [ "$site" != "$(realpath site)" ]; then mkdir -p "$site"; cp -r site/. "$site/"; rm -rf "$site/App_Data/library.db" "$site/.run"; fi
 mkdir -p "$site/App_Data" "$site/.run/tmp"
 if [ ! -f "$site/App_Data/library.db" ]; then
   sqlite3 "$site/App_Data/library.db" < db/schema.sql
