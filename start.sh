@@ -13,6 +13,8 @@ port=${1:-8080}; fcgi=${2:-9000}; site=$(realpath -m "${3:-site}")
 dotnet build BookIssue.csproj -nologo -v q >/dev/null
 if [ "$site" != "$(realpath site)" ]; then mkdir -p "$site"; cp -r site/. "$site/"; rm -rf "$site/App_Data/library.db" "$site/.run"; fi
 mkdir -p "$site/App_Data" "$site/.run/tmp"
+# nginx workers read the site and buffer request bodies as www-data
+chmod 755 "$site"; chmod 777 "$site/.run/tmp"
 if [ ! -f "$site/App_Data/library.db" ]; then
   sqlite3 "$site/App_Data/library.db" < db/schema.sql
   sqlite3 "$site/App_Data/library.db" < "${SAMPLE_DATA:-db/sample.sql}"
@@ -24,6 +26,7 @@ error_log $run/nginx-error.log;
 events {}
 http {
   access_log off;
+  client_body_buffer_size 1m;
   client_body_temp_path $run/tmp; fastcgi_temp_path $run/tmp; proxy_temp_path $run/tmp;
   uwsgi_temp_path $run/tmp; scgi_temp_path $run/tmp;
   include /etc/nginx/mime.types;

@@ -18,9 +18,10 @@ public class PageClient
     public string Body;
     public Dictionary<string, string> Form = new Dictionary<string, string>();
 
-    public PageClient()
+    public PageClient(bool reset = true)
     {
-        Database.Reset();
+        if (reset)
+            Database.Reset();
         Load(http.GetAsync(Url).Result);
     }
 
@@ -135,6 +136,10 @@ public static class Database
         Assert.True(process.ExitCode == 0, process.StandardError.ReadToEnd());
         return output.Trim();
     }
+
+    /// <summary>Records an open issue of a book to a student, with days counted from today.</summary>
+    public static void Issue(string member, string accNo, string token, int issued, int due) =>
+        Query($"INSERT INTO issue_record (member_id, member_type, acc_no, lib_code, token_no, issue_date, due_date) VALUES ('{member}', 'Student', '{accNo}', 'L1', '{token}', '{Day(issued)}', '{Day(due)}'); UPDATE bookdetails SET book_status = 'Issued' WHERE acc_no = '{accNo}';");
 
     public static string Day(int offset) => DateTime.Today.AddDays(offset).ToString("yyyy-MM-dd");
 
