@@ -1201,8 +1201,9 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
                 ddlFine.SelectedIndex = 0;
                 txt_TotalDue.Text = book["price"].ToString();
                 row["Fine"] = book["price"];
-                LostAndFineDiv.Visible = rbfine.Visible = tdfine.Visible = true;
-                TdAmt.Visible = Tdfinecnl.Visible = false;
+                txt_amount.Text = txt_days.Text = "";
+                LostAndFineDiv.Visible = TdAmt.Visible = rbfine.Visible = tdfine.Visible = true;
+                Tdfinecnl.Visible = false;
             }
         }
         list.Rows.Add(row);
@@ -1327,7 +1328,7 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
             }
             else
             {
-                parameters.Add("newbook", rblfine.SelectedValue == "0" ? 1 : 0);
+                parameters.Add("newbook", (double)parameters["fine"] == 0 ? 1 : 0);
                 sqlstr = "UPDATE issue_record SET return_date = @date, lost = 1, fine = @fine, new_book = @newbook WHERE {0}; UPDATE bookdetails SET book_status = 'Lost' WHERE acc_no = @acc";
             }
             dacces2.update(string.Format(sqlstr, "acc_no = @acc AND member_id = @member AND member_type = @type AND return_date IS NULL"), parameters);
