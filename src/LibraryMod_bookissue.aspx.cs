@@ -1413,6 +1413,15 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
         e.Row.Style["cursor"] = "pointer";
     }
 
+    /// <summary>Registers the rows' Select postbacks with event validation.</summary>
+    protected override void Render(HtmlTextWriter writer)
+    {
+        foreach (GridView grid in new GridView[] { GrdBookInHand, grdStudent, grdStaff, GrdName, grdBook })
+            for (int i = 0; i < grid.Rows.Count; i++)
+                ClientScript.RegisterForEventValidation(grid.UniqueID, "Select$" + i);
+        base.Render(writer);
+    }
+
     protected void GrdBookInHand_OnRowCreated(object sender, GridViewRowEventArgs e)
     {
         SelectOnClick(GrdBookInHand, SelectedGridCellIndex, e);
