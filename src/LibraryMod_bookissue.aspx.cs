@@ -370,7 +370,7 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
                         {
                             capbar[i] = Convert.ToByte(Convert.ToInt16(strbarcod[i]));
                         }
-                        capbar.SetValue(10, capbar.Length - 1);
+                        capbar.SetValue((byte)10, capbar.Length - 1);
                         // These are command bytes for bar height, bar width and symbology, taken
                         // from the profile selected above. Convert.ToByte throws if the height is
                         // over 255.
@@ -429,9 +429,9 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
                 // Every copy ends with 27, 13, 10. This tail is also appended when split[1]
                 // selects neither part.
                 Array.Resize(ref Buffer, Buffer.Length + 3);
-                Buffer.SetValue(27, Buffer.Length - 3);
-                Buffer.SetValue(13, Buffer.Length - 2);
-                Buffer.SetValue(10, Buffer.Length - 1);
+                Buffer.SetValue((byte)27, Buffer.Length - 3);
+                Buffer.SetValue((byte)13, Buffer.Length - 2);
+                Buffer.SetValue((byte)10, Buffer.Length - 1);
 
             }
         }
@@ -1971,6 +1971,7 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
         foreach (DataTable table in places.Tables.Cast<DataTable>().ToArray())
         {
             places.Tables.Remove(table);
+            table.TableName = "Place" + ds1.Tables.Count;
             ds1.Tables.Add(table);
         }
         SlipPrinter.Print(loadBarcodeSetting1());

@@ -1,0 +1,60 @@
+public class SlipTests
+{
+    static DateTime PastSunday(DateTime day)
+    {
+        while (day.DayOfWeek == DayOfWeek.Sunday) day = day.AddDays(1);
+        return day;
+    }
+
+    [Fact]
+    public void PeriodButtonsGiveTodayPlusTheirDaysLessOneAndTickPrint()
+    {
+        var page = new PageClient();
+        foreach (var (button, days) in new[] { ("btn1Day", 1), ("btn2Days", 2), ("btn3Days", 3), ("btnweek", 7), ("btn15Days", 15) })
+        {
+            page.Click(button);
+            Assert.Equal(PastSunday(DateTime.Today.AddDays(days - 1)).ToString("dd/MM/yyyy"), page.Value("Txtduedate"));
+            Assert.EndsWith("h.jpg", page.Element(button).GetAttributeValue("src", ""));
+        }
+        Assert.Equal("on", page.Value("chkPrint"));
+        page.Member("S001").Scan("1001");
+        Assert.Equal(page.Value("Txtduedate"), page.Rows("GrdIssuingBook").Single()[7]);
+    }
+
+    [Fact]
+    public void PeriodButtonMovesTheDueDatePastAHoliday()
+    {
+        var page = new PageClient();
+        DateTime due = DateTime.Today.AddDays(6);
+        Database.Query($"INSERT INTO holidays VALUES ('{due:yyyy-MM-dd}', 'Test')");
+        page.Click("btnweek");
+        Assert.Equal(PastSunday(due.AddDays(1)).ToString("dd/MM/yyyy"), page.Value("Txtduedate"));
+    }
+
+    [Fact]
+    public void MultiBarcodeAddsItsBookAndCountsIt()
+    {
+        var page = new PageClient().Member("S001").Click("btnMultiBarcode");
+        Assert.Equal("0", page.Value("txtMulCount"));
+        page.Click("btnMultiSearch");
+        Assert.Equal("Please Enter the Barcode.", page.Text("lblAlertMsg"));
+        page.Set("txtMullBarCode", "5002").Click("btnMultiSearch");
+        Assert.Equal("1002", page.Rows("GrdIssuingBook").Single()[2]);
+        Assert.Equal("1", page.Value("txtMulCount"));
+        Assert.Equal("", page.Value("txtMullBarCode"));
+        page.Click("imagebtnpopclose_7");
+        Assert.False(page.Shown("pnlfromMultiBarcode"));
+    }
+
+    [Fact]
+    public void IssueWithPrintTickedLeavesTheSlipBytes()
+    {
+        if (Directory.Exists(Database.PrinterFolder)) Directory.Delete(Database.PrinterFolder, true);
+        var page = new PageClient().Member("S001").Tick("chkPrint").Scan("1001").Click("Btnsave").Click("BtnYes");
+        byte[] slip = File.ReadAllBytes(Directory.GetFiles(Database.PrinterFolder).Single());
+        byte[] barcode = { 29, 107, 4, (byte)'1', (byte)'0', (byte)'0', (byte)'1', 10 };
+        Assert.True(slip.AsSpan().IndexOf(barcode) > 0);
+        Assert.Equal(new byte[] { 27, 13, 10 }, slip[^3..]);
+        Assert.True(slip.AsSpan().IndexOf("005.13 BAL"u8) > 0);
+    }
+}
