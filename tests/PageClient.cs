@@ -88,6 +88,8 @@ public class PageClient
     public PageClient Click(string button)
     {
         Assert.True(Element(button) != null, button + " is not on the page");
+        if (Element(button).Name == "a")
+            return PostBack(button);
         return Element(button).GetAttributeValue("type", "") == "image"
             ? Post(new Dictionary<string, string> { [Prefix + button + ".x"] = "5", [Prefix + button + ".y"] = "5" })
             : Post(new Dictionary<string, string> { [Prefix + button] = Element(button).GetAttributeValue("value", "") });
