@@ -33,7 +33,7 @@ http {
   server {
     listen 127.0.0.1:$port;
     root $site;
-    location ~ \.aspx {
+    location ~ \.(aspx|axd) {
       fastcgi_split_path_info ^(.+\.aspx)(/.*)\$;
       include /etc/nginx/fastcgi_params;
       fastcgi_param PATH_INFO \$fastcgi_path_info;

@@ -18,7 +18,11 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void @__BuildControlContent2(System.Web.UI.Control @__ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.AddParsedSubObject(this.@__BuildControlScriptManager1());
+            System.Web.UI.ScriptManager @__ctrl1 = this.@__BuildControlScriptManager1();
+            // The page posts back whole: the markup of its string resource is missing here, so the
+            // browser nests the update panels other than the page meant and partial updates lose them.
+            @__ctrl1.EnablePartialRendering = false;
+            @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    <center>\r\n        "));
             @__parser.AddParsedSubObject(this.@__BuildControlbackvolume());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
