@@ -107,3 +107,24 @@ public class IssueTests
         Assert.Equal("0", Database.Query("SELECT COUNT(*) FROM issue_record"));
     }
 }
+
+public class PagingTests
+{
+    [Fact]
+    public void IssuingListAndReservationsPageByTen()
+    {
+        var page = new PageClient();
+        Database.Query($"WITH RECURSIVE n(i) AS (SELECT 1 UNION ALL SELECT i + 1 FROM n WHERE i < 11) INSERT INTO bookdetails (acc_no, title, issue_type, lib_code, book_status) SELECT 3000 + i, 'Extra ' || i, 'Book', 'L1', 'Issued' FROM n; " +
+            $"WITH RECURSIVE n(i) AS (SELECT 1 UNION ALL SELECT i + 1 FROM n WHERE i < 11) INSERT INTO card SELECT 'X' || i, 'ST01', 'Staff', 'Staff', 'L1' FROM n; " +
+            $"INSERT INTO reservation (acc_no, member_id, member_type, res_date, res_time) SELECT acc_no, 'S001', 'Student', '{Database.Day(0)}', '09:00 AM' FROM bookdetails WHERE acc_no > '3000'; " +
+            "UPDATE bookdetails SET book_status = 'Available' WHERE acc_no > '3000'");
+        page.Member("ST01", "1");
+        for (int i = 1; i <= 11; i++)
+            page.Scan((3000 + i).ToString()).Click("ImageButton7");
+        Assert.Equal(10, page.Rows("GrdIssuingBook").Count(r => r.Length > 2));
+        page.PostBack("GrdIssuingBook", "Page$2");
+        Assert.Equal("3011", page.Rows("GrdIssuingBook").First()[2]);
+        page.Set("ddlview", "Reservation").Click("Btngo").PostBack("grdReservation", "Page$2");
+        Assert.Equal("3011", page.Rows("grdReservation").First()[1]);
+    }
+}

@@ -82,3 +82,23 @@ public class LookupTests
         Assert.Equal(3, Suggest("Getaccno", "", 3).Length);
     }
 }
+
+public class PopupTests
+{
+    [Fact]
+    public void EveryPickerClosesWithEachOfItsButtons()
+    {
+        var page = new PageClient();
+        foreach (var (open, popup, close) in new[] {
+            ("btnissutype", "popupselectlibid", "ImageButton1"), ("btnissutype", "popupselectlibid", "btn_std_exit1"),
+            ("btnname", "DivPopName", "ImageButton2"), ("btnname", "DivPopName", "BtnStuNameExit") })
+        {
+            page.Click(open);
+            Assert.True(page.Shown(popup), open);
+            page.Click(close);
+            Assert.False(page.Shown(popup), close);
+        }
+        page.Change("RblMemType", "1").Click("btnissutype").Click("ImageButton4");
+        Assert.False(page.Shown("DivpopupStaff"));
+    }
+}
