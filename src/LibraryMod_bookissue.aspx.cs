@@ -787,7 +787,13 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
 
     protected void txtRollNo_TextChanged(object sender, EventArgs e)
     {
-        LoadMember();
+        if (txtRollNo.Text.Trim() != "")
+            LoadMember();
+        else
+        {
+            ClearMember();
+            Alert("Enter the " + lblRollNo.Text.Replace("<b>", "").Replace("</b>", ""));
+        }
     }
 
     void ClearMember()
@@ -979,6 +985,8 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
 
     #region Issue, return, renewal and lost
 
+    static readonly string[] IssueColumns = { "Acc No", "Title", "Author", "Issue Type", "Issue Date", "Due Date", "Over Due Days", "Fine" };
+
     DataTable IssueList
     {
         get
@@ -987,7 +995,7 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
             if (list == null)
             {
                 list = new DataTable("IssueList");
-                foreach (string column in new string[] { "Acc No", "Title", "Author", "Issue Type", "Issue Date", "Due Date", "Over Due Days", "Fine" })
+                foreach (string column in IssueColumns)
                     list.Columns.Add(column);
             }
             return list;
@@ -1000,7 +1008,9 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
         IssueList = list;
         if (GrdIssuingBook.PageIndex * GrdIssuingBook.PageSize >= list.Rows.Count)
             GrdIssuingBook.PageIndex = 0;
-        GrdIssuingBook.DataSource = list;
+        // Overdue days show in Return mode only, the fine in Return and Lost modes.
+        GrdIssuingBook.DataSource = list.DefaultView.ToTable(false, IssueColumns.Where(column => rblissue.SelectedValue == "1"
+            || (column != "Over Due Days" && (column != "Fine" || rblissue.SelectedValue == "3"))).ToArray());
         GrdIssuingBook.DataBind();
     }
 

@@ -30,7 +30,10 @@ public class MemberTests
     [Fact]
     public void UnknownDiscontinuedAndCardlessMembersShowTheirPopups()
     {
-        var page = new PageClient().Member("S999");
+        var page = new PageClient().Member("S001").Member("");
+        Assert.Contains("Enter the Roll No", page.Text("lbl_alertMsg"));
+        Assert.Equal("", page.Value("TxtName"));
+        page.Click("btn_errorclose").Member("S999");
         Assert.Contains("not found", page.Text("lbl_alertMsg"));
         Assert.Equal("", page.Value("TxtName"));
         page.Click("btn_errorclose");
