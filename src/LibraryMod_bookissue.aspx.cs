@@ -743,13 +743,16 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
         ViewState["LoanPeriod"] = true;
     }
 
-    /// <summary>Reloads the issuing list with the due date the issue uses.</summary>
+    /// <summary>Reloads the issuing list with the issue date and the due date the issue uses.</summary>
     void dtload()
     {
         DataTable list = IssueList;
         if (rblissue.SelectedValue == "0")
             foreach (DataRow row in list.Rows)
+            {
+                row["Issue Date"] = txtissuedate.Text;
                 row["Due Date"] = Txtduedate.Text;
+            }
         BindIssueList(list);
     }
 

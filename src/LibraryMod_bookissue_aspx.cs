@@ -413,6 +413,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control7));
             @__ctrl.ID = "UP_issue";
+            // Mono's UpdatePanel carries no attributes, so the style is set only where it does.
             ((object)(@__ctrl) as System.Web.UI.IAttributeAccessor)?.SetAttribute("style", "margin-top: -12px;");
             return @__ctrl;
         }
@@ -498,6 +499,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control13));
             @__ctrl.ID = "Up_MemType";
+            // Mono's UpdatePanel carries no attributes, so the style is set only where it does.
             ((object)(@__ctrl) as System.Web.UI.IAttributeAccessor)?.SetAttribute("style", "margin-top: -9px;");
             return @__ctrl;
         }
