@@ -4,7 +4,7 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 site=$(mktemp -d /tmp/bookissue-test.XXXXXX)
-trap 'bash start.sh stop "$site"' EXIT
+trap 'bash start.sh stop "$site"; rm -rf "$site"' EXIT
 SAMPLE_DATA=tests/data.sql bash start.sh 8091 9091 "$site"
 cp "$site/App_Data/library.db" "$site/App_Data/seed.db"
 for i in $(seq 1 60); do
