@@ -1351,7 +1351,6 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
         ChkCancel.Checked = false;
         ChkCancel_OnCheckedChanged(sender, e);
         LoadMember();
-        LoadCards();
         LoadCounts();
         BindIssueList(IssueList);
         Alert("Saved" + (racks == "" ? "" : ". Rack/shelf:" + racks));
