@@ -336,6 +336,7 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
                 {
                     img = new System.Drawing.Bitmap(paper_size.Width, 40);
                     Graphics g = Graphics.FromImage(img);
+                    g.Clear(System.Drawing.Color.White);
                     g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
                     g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.NearestNeighbor;
                     g.DrawImage(img, 0, 0, paper_size.Width, 40);
@@ -344,9 +345,8 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
                     stringFormat.Alignment = StringAlignment.Center;
                     stringFormat.LineAlignment = StringAlignment.Center;
 
-                    // The layout box starts at mid-width and spans the full width, so the centred
-                    // text lands in the right half. For width 800 the text centres at x = 800.
-                    g.DrawString(ddlcollege.SelectedItem.ToString(), stulib, new SolidBrush(System.Drawing.Color.Black), new RectangleF(paper_size.Width/2, 0, paper_size.Width, 40), stringFormat);
+                    // The layout box spans the full width, so the name is centred across the slip.
+                    g.DrawString(ddlcollege.SelectedItem.ToString(), stulib, new SolidBrush(System.Drawing.Color.Black), new RectangleF(0, 0, paper_size.Width, 40), stringFormat);
 
                     img.Save(imgaccno, System.Drawing.Imaging.ImageFormat.Jpeg);
                     System.Drawing.Image img3 = System.Drawing.Image.FromStream(imgaccno);
@@ -383,6 +383,7 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
                 {
                     img1 = new System.Drawing.Bitmap(barcodewidth, barcodeheight);
                     Graphics g = Graphics.FromImage(img1);
+                    g.Clear(System.Drawing.Color.White);
                     g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
                     g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.NearestNeighbor;
                     g.DrawImage(img1, 0, 0);

@@ -52,6 +52,13 @@ public class SlipTests
         if (Directory.Exists(Database.PrinterFolder)) Directory.Delete(Database.PrinterFolder, true);
         var page = new PageClient().Member("S001").Tick("chkPrint").Scan("1001").Click("Btnsave").Click("BtnYes");
         byte[] slip = File.ReadAllBytes(Directory.GetFiles(Database.PrinterFolder).Single());
+        // The header image (GS v 0: width in bytes, height, a set bit a dark dot) holds the
+        // college name, dark on white and centred across the slip.
+        Assert.Equal(new byte[] { 29, 118, 48, 0 }, slip[..4]);
+        int dots = (slip[4] + 256 * slip[5]) * 8, all = dots * (slip[6] + 256 * slip[7]);
+        var dark = Enumerable.Range(0, all).Where(dot => (slip[8 + dot / 8] & (0x80 >> dot % 8)) != 0).Select(dot => dot % dots).ToList();
+        Assert.InRange(dark.Count, 1, all - 1);
+        Assert.True(dark.Min() < dots / 2 && dark.Max() > dots / 2, "the college name is not centred");
         byte[] barcode = { 29, 107, 4, (byte)'1', (byte)'0', (byte)'0', (byte)'1', 10 };
         Assert.True(slip.AsSpan().IndexOf(barcode) > 0);
         Assert.Equal(new byte[] { 27, 13, 10 }, slip[^3..]);
