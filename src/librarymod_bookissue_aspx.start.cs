@@ -23,6 +23,26 @@ namespace ASP {
             // browser nests the update panels other than the page meant and partial updates lose them.
             @__ctrl1.EnablePartialRendering = false;
             @__parser.AddParsedSubObject(@__ctrl1);
+            // The popups and progress panels come first: they are overlays placed on the page, and
+            // the resource literal that closes the main table renders nothing here, so whatever
+            // follows the main content would sit inside its open table.
+            System.Web.UI.Control[] popups = new System.Web.UI.Control[] {
+                    this.__BuildControlUpdatePanel41(), this.__BuildControlUpdatePanel34(), this.__BuildControlUpdatePanel35(),
+                    this.__BuildControlUpdatePanel27(), this.__BuildControlUpdatePanel36(), this.__BuildControlUpdatePanel37(),
+                    this.__BuildControlUpdatePanel38(), this.__BuildControlUpdatePanel39(), this.@__BuildControlUpdatePanel40(),
+                    this.__BuildControlUpdatePanel28(), this.__BuildControlUpdatePanel45(), this.__BuildControlUpdatePanel26(),
+                    this.__BuildControlUpdatePanel29(), this.__BuildControlDivNocard(), this.__BuildControlUpdatePanel44(),
+                    this.__BuildControlUpdatePanel30(), this.__BuildControlUpdatePanel31(), this.__BuildControlUpdatePanel33(),
+                    this.__BuildControlUpdatePanel46(),
+                    this.__BuildControlUpdateProgress1(), this.__BuildControlModalPopupExtender1(),
+                    this.__BuildControlUpdateProgress2(), this.__BuildControlModalPopupExtender2(),
+                    this.__BuildControlUpdateProgress3(), this.__BuildControlModalPopupExtender3(),
+                    this.__BuildControlUpdateProgress4(), this.__BuildControlModalPopupExtender4(),
+                    this.__BuildControlUpdateProgress5()};
+            for (int i = 0; i < popups.Length; i++) {
+                @__parser.AddParsedSubObject(popups[i]);
+                @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            }
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    <center>\r\n        "));
             @__parser.AddParsedSubObject(this.@__BuildControlbackvolume());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
@@ -43,24 +63,9 @@ namespace ASP {
             @__parser.AddParsedSubObject(this.__BuildControlUpdatePanel25());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
             @__parser.AddParsedSubObject(this.@__BuildControlUpdatePanel48());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            @__parser.AddParsedSubObject(this.__BuildControlUpdatePanel43());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    </center>\r\n    "));
-            System.Web.UI.Control[] popups = new System.Web.UI.Control[] {
-                    this.__BuildControlUpdatePanel43(), this.__BuildControlUpdatePanel41(), this.__BuildControlUpdatePanel34(),
-                    this.__BuildControlUpdatePanel35(), this.__BuildControlUpdatePanel27(), this.__BuildControlUpdatePanel36(),
-                    this.__BuildControlUpdatePanel37(), this.__BuildControlUpdatePanel38(), this.__BuildControlUpdatePanel39(),
-                    this.@__BuildControlUpdatePanel40(), this.__BuildControlUpdatePanel28(), this.__BuildControlUpdatePanel45(),
-                    this.__BuildControlUpdatePanel26(), this.__BuildControlUpdatePanel29(), this.__BuildControlDivNocard(),
-                    this.__BuildControlUpdatePanel44(), this.__BuildControlUpdatePanel30(), this.__BuildControlUpdatePanel31(),
-                    this.__BuildControlUpdatePanel33(), this.__BuildControlUpdatePanel46(),
-                    this.__BuildControlUpdateProgress1(), this.__BuildControlModalPopupExtender1(),
-                    this.__BuildControlUpdateProgress2(), this.__BuildControlModalPopupExtender2(),
-                    this.__BuildControlUpdateProgress3(), this.__BuildControlModalPopupExtender3(),
-                    this.__BuildControlUpdateProgress4(), this.__BuildControlModalPopupExtender4(),
-                    this.__BuildControlUpdateProgress5()};
-            for (int i = 0; i < popups.Length; i++) {
-                @__parser.AddParsedSubObject(popups[i]);
-                @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
-            }
         }
         
         /// <summary>

@@ -95,6 +95,22 @@ public class PageClient
             : Post(new Dictionary<string, string> { [Prefix + button] = Element(button).GetAttributeValue("value", "") });
     }
 
+    /// <summary>The page as headless Chromium builds its tree from the markup.</summary>
+    public HtmlDocument BrowserDom()
+    {
+        string folder = Directory.CreateTempSubdirectory().FullName, file = Path.Combine(folder, "page.html");
+        File.WriteAllText(file, Body);
+        var start = new ProcessStartInfo("chromium", new[] { "--headless", "--no-sandbox", "--disable-gpu", "--no-first-run", "--disable-background-networking",
+            "--disable-component-update", "--disable-sync", "--user-data-dir=" + folder, "--dump-dom", "file://" + file }) { RedirectStandardOutput = true, RedirectStandardError = true };
+        using var process = Process.Start(start);
+        process.BeginErrorReadLine();
+        var dom = new HtmlDocument();
+        dom.LoadHtml(process.StandardOutput.ReadToEnd());
+        process.WaitForExit();
+        Directory.Delete(folder, true);
+        return dom;
+    }
+
     public HtmlNode Element(string id) => Html.GetElementbyId("ctl00_MainContent_" + id);
 
     public bool Shown(string id) => Element(id) != null;

@@ -1,3 +1,5 @@
+using HtmlAgilityPack;
+
 public class SettingsTests
 {
     [Fact]
@@ -5,6 +7,9 @@ public class SettingsTests
     {
         var page = new PageClient().Click("Lnksetting");
         Assert.True(page.Shown("popalertsetting"));
+        // In the tree a browser builds from the markup the popup still holds its boxes and button.
+        HtmlNode popup = page.BrowserDom().GetElementbyId("ctl00_MainContent_popalertsetting");
+        Assert.All(new[] { "Chkrackallocation", "Chkdis", "Chkinclude", "Chkover", "btnover" }, box => Assert.NotNull(popup.SelectSingleNode($".//*[@id='ctl00_MainContent_{box}']")));
         page.Tick("Chkdis").Tick("Chkrackallocation").Click("btnover");
         Assert.False(page.Shown("popalertsetting"));
         page = new PageClient(reset: false).Click("Lnksetting");
