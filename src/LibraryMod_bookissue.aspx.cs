@@ -270,8 +270,8 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
         System.Drawing.Printing.PaperSize paper_size = new System.Drawing.Printing.PaperSize("papersize", 800, 215);
         string setting = null;
         // Setting strings are comma-separated. The paper size is overridden only when there are
-        // exactly four parts. A missing key gives "0,0,0,0", which sets the width and height to 0.
-        setting = hat.Contains("Barsetting") == true ? Convert.ToString(hat["Barsetting"]) : "0,0,0,0";
+        // exactly four parts. A missing key gives "800,215,0,0", the default paper size.
+        setting = hat.Contains("Barsetting") == true ? Convert.ToString(hat["Barsetting"]) : "800,215,0,0";
         string[] split_tag = setting.Split(',');
         if (split_tag.Length == 4)
         {
@@ -318,11 +318,14 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
         System.Drawing.Image img1;
 
 
-        // This fixed string overrides the Appsetting value read above. Field 0 enables printing,
+        // This fixed string stands in for a missing Appsetting. Field 0 enables printing,
         // field 1 picks the parts (0 = both, 1 = header and barcode, 2 = location and call
         // number), and field 2 is the number of copies.
-        setting = "true,0,1,Bar Code/Book 2 Days - General ,MM-yyyy hh:mm:ss:tt";
-        split = setting.Split(',');
+        if (hat.Contains("Appsetting") == false)
+        {
+            setting = "true,0,1,Bar Code/Book 2 Days - General ,MM-yyyy hh:mm:ss:tt";
+            split = setting.Split(',');
+        }
 
         if (split.Count() == 5 && split[0].ToLower() == "true")
         {
@@ -346,14 +349,17 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
                     stringFormat.LineAlignment = StringAlignment.Center;
 
                     // The layout box spans the full width, so the name is centred across the slip.
-                    g.DrawString(ddlcollege.SelectedItem.ToString(), stulib, new SolidBrush(System.Drawing.Color.Black), new RectangleF(0, 0, paper_size.Width, 40), stringFormat);
+                    g.DrawString(ddlcollege.SelectedItem.ToString(), stulib, Brushes.Black, new RectangleF(0, 0, paper_size.Width, 40), stringFormat);
 
                     img.Save(imgaccno, System.Drawing.Imaging.ImageFormat.Jpeg);
                     System.Drawing.Image img3 = System.Drawing.Image.FromStream(imgaccno);
                     g.Save();
-                    // Replaces the whole buffer with the header image, so anything written into
-                    // the buffer before this point is discarded on each copy.
-                    Buffer = BarcodeToPLC(img3);
+                    // The first copy's header image replaces the starting buffer; each later
+                    // copy's is appended after the copies before it.
+                    Buffer = startprint == 0 ? BarcodeToPLC(img3) : CopyProcess(BarcodeToPLC(img3), Buffer);
+                    img3.Dispose();
+                    g.Dispose();
+                    img.Dispose();
 
                     // The barcode is written only when the accession number parses to a non-zero
                     // integer. The scan writes into the shared max field.
@@ -406,7 +412,7 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
                     string libflorloc = " " + libraryname + " | " + floor + " | " + location + " "; 
                     // The text box is fixed at 160 × 80 and is not tied to barcodewidth or
                     // barcodeheight.
-                    g.DrawString(libflorloc, stulib1, new SolidBrush(System.Drawing.Color.Black), new RectangleF(5, 10, 160, 80), stringFormat);
+                    g.DrawString(libflorloc, stulib1, Brushes.Black, new RectangleF(5, 10, 160, 80), stringFormat);
 
                     img1.Save(imgcallno, System.Drawing.Imaging.ImageFormat.Jpeg);
                     System.Drawing.Image img4 = System.Drawing.Image.FromStream(imgcallno);
@@ -414,6 +420,9 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
                     byte[] inc = { 27, 73, 36 };
                     Buffer = CopyProcess(inc, Buffer);
                     byte[] buff1 = BarcodeToPLC1(img4);
+                    img4.Dispose();
+                    g.Dispose();
+                    img1.Dispose();
                     // The location image bytes are appended after the prefix 27, 73, 36.
                     Buffer = Buffer.Concat(buff1).ToArray();
                     string callno_temp = "" + txtclno.Text.Trim() + "";
@@ -1975,8 +1984,10 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
         txtaccesionno.Text = txtbarcode.Text = accNo;
         txtclno.Text = ds.Tables[0].Rows[0]["call_no"].ToString();
         hat.Clear();
+        // Only stored settings go into hat, so loadBarcodeSetting1 uses its defaults for the rest.
         foreach (string name in new string[] { "Barsetting", "Appsetting", "Intialsetting" })
-            hat[name] = Setting(name);
+            if (Setting(name) != "")
+                hat[name] = Setting(name);
         DataSet places = dacces2.select("SELECT b.floor AS description FROM bookdetails b WHERE b.acc_no = @acc; SELECT l.lib_name AS description FROM bookdetails b JOIN library l ON l.lib_code = b.lib_code WHERE b.acc_no = @acc; SELECT b.location AS description FROM bookdetails b WHERE b.acc_no = @acc", ht);
         ds1 = new DataSet();
         for (int i = 0; i < 16; i++)

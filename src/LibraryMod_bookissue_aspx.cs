@@ -118,7 +118,7 @@ namespace ASP {
             @__w.Write(this.lblIssSpreadName.ClientID);
             @__w.Write("').style.fontWeight = 'bold';\r\n                    document.getElementById('");
             @__w.Write(this.btnaccno.ClientID);
-            @__w.Write("').style.disabled = false;\r\n                    document.getElementById('");
+            @__w.Write("').disabled = false;\r\n                    document.getElementById('");
             @__w.Write(this.lbl_issue.ClientID);
             @__w.Write("').style.fontWeight = 'bold';\r\n                    document.getElementById('");
             @__w.Write(this.lbl_due.ClientID);
@@ -136,7 +136,7 @@ namespace ASP {
             @__w.Write(this.lblIssSpreadName.ClientID);
             @__w.Write("').style.fontWeight = 'bold';\r\n                    document.getElementById('");
             @__w.Write(this.btnaccno.ClientID);
-            @__w.Write("').style.disabled = false;\r\n                    document.getElementById('");
+            @__w.Write("').disabled = false;\r\n                    document.getElementById('");
             @__w.Write(this.lbl_issue.ClientID);
             @__w.Write("').style.fontWeight = 'bold';\r\n                    document.getElementById('");
             @__w.Write(this.lbl_due.ClientID);

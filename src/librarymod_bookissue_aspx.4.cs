@@ -933,10 +933,8 @@ namespace ASP {
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "maintablestyle");
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             
-            // The literal opens a row and the closing literal ends it with a table close tag,
-            // while the opening table tag is outside this builder; the panel markup relies on
-            // markup emitted elsewhere.
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <tr>\r\n                            "));
+            // The literal opens the table and its row; the closing literal ends both.
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <table>\r\n                        <tr>\r\n                            "));
             
             System.Web.UI.HtmlControls.HtmlTableCell __ctrl1;
             // Cells are added in left-to-right order: amount group, fine type, multiplier and

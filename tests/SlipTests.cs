@@ -46,12 +46,23 @@ public class SlipTests
         Assert.False(page.Shown("pnlfromMultiBarcode"));
     }
 
+    /// <summary>Issues 1001 to S001 with the print box ticked, after the given SQL, and returns the slip's bytes.</summary>
+    static byte[] PrintedSlip(string sql = null)
+    {
+        if (Directory.Exists(Database.PrinterFolder)) Directory.Delete(Database.PrinterFolder, true);
+        var page = new PageClient();
+        if (sql != null) Database.Query(sql);
+        page.Member("S001").Tick("chkPrint").Scan("1001").Click("Btnsave").Click("BtnYes");
+        return File.ReadAllBytes(Directory.GetFiles(Database.PrinterFolder).Single());
+    }
+
+    static int Count(byte[] slip, byte[] part) =>
+        Enumerable.Range(0, slip.Length - part.Length + 1).Count(i => slip.AsSpan(i, part.Length).SequenceEqual(part));
+
     [Fact]
     public void IssueWithPrintTickedLeavesTheSlipBytes()
     {
-        if (Directory.Exists(Database.PrinterFolder)) Directory.Delete(Database.PrinterFolder, true);
-        var page = new PageClient().Member("S001").Tick("chkPrint").Scan("1001").Click("Btnsave").Click("BtnYes");
-        byte[] slip = File.ReadAllBytes(Directory.GetFiles(Database.PrinterFolder).Single());
+        byte[] slip = PrintedSlip();
         // The header image (GS v 0: width in bytes, height, a set bit a dark dot) holds the
         // college name, dark on white and centred across the slip.
         Assert.Equal(new byte[] { 29, 118, 48, 0 }, slip[..4]);
@@ -63,5 +74,24 @@ public class SlipTests
         Assert.True(slip.AsSpan().IndexOf(barcode) > 0);
         Assert.Equal(new byte[] { 27, 13, 10 }, slip[^3..]);
         Assert.True(slip.AsSpan().IndexOf("005.13 BAL"u8) > 0);
+    }
+
+    [Fact]
+    public void SlipFollowsTheStoredAppsetting()
+    {
+        // Header and barcode only, two copies: each copy has its header image and its end bytes.
+        byte[] slip = PrintedSlip("UPDATE settings SET value = 'true,1,2,Bar Code,MM-yyyy' WHERE name = 'Appsetting'");
+        Assert.Equal(2, Count(slip, new byte[] { 29, 118, 48, 0 }));
+        Assert.Equal(2, Count(slip, new byte[] { 27, 13, 10 }));
+        Assert.Equal(0, Count(slip, "005.13 BAL"u8.ToArray()));
+        Assert.Equal(" "u8.ToArray(), PrintedSlip("UPDATE settings SET value = 'false,0,1,Bar Code,MM-yyyy' WHERE name = 'Appsetting'"));
+    }
+
+    [Fact]
+    public void SlipIsPrintedWithNoSlipSettingsStored()
+    {
+        byte[] slip = PrintedSlip("DELETE FROM settings WHERE name IN ('Barsetting', 'Appsetting', 'Intialsetting')");
+        Assert.Equal(new byte[] { 29, 118, 48, 0, 100 }, slip[..5]);
+        Assert.Equal(1, Count(slip, "005.13 BAL"u8.ToArray()));
     }
 }
