@@ -40,9 +40,9 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
     WebControl objNewControl;
     string Collegecode = string.Empty;
     string sqlstr = string.Empty;
-    Boolean falgStudentorAccNo = false;
+    Boolean flagStudentorAccNo = false;
     DateTime dt;
-    int max = 0;
+    int accno = 0;
     Boolean DeductBookIssPoint = false;
     string validatestaffcode = string.Empty;
     string strselectedbook = string.Empty;
@@ -265,13 +265,13 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
     /// </summary>
     public byte[] loadBarcodeSetting1()
     {
-        Font stulib = new Font("Times New Roman", 10, FontStyle.Bold);
-        Font stulib1 = new Font("Times New Roman", 10, FontStyle.Bold);
+        Font collegeFont = new Font("Times New Roman", 10, FontStyle.Bold);
+        Font locationFont = new Font("Times New Roman", 10, FontStyle.Bold);
         System.Drawing.Printing.PaperSize paper_size = new System.Drawing.Printing.PaperSize("papersize", 800, 215);
         string setting = null;
         // Setting strings are comma-separated. The paper size is overridden only when there are
         // exactly four parts. A missing key gives "800,215,0,0", the default paper size.
-        setting = hat.Contains("Barsetting") == true ? Convert.ToString(hat["Barsetting"]) : "800,215,0,0";
+        setting = hat.Contains("Barsetting") ? Convert.ToString(hat["Barsetting"]) : "800,215,0,0";
         string[] split_tag = setting.Split(',');
         if (split_tag.Length == 4)
         {
@@ -284,10 +284,10 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
         int height = paper_size.Height - 15;
         byte[] Buffer = new byte[height * paper_size.Width];
 
-        setting = hat.Contains("Appsetting") == true ? Convert.ToString(hat["Appsetting"]) : "0";
+        setting = hat.Contains("Appsetting") ? Convert.ToString(hat["Appsetting"]) : "0";
         string[] split = setting.Split(',');
 
-        setting = hat.Contains("Intialsetting") == true ? Convert.ToString(hat["Intialsetting"]) : "0,0,0,0";
+        setting = hat.Contains("Intialsetting") ? Convert.ToString(hat["Intialsetting"]) : "0,0,0,0";
 
         int barwidth = 0, barcodeheight = 0, barcodewidth = 0;
         split_tag = setting.Split(',');
@@ -296,19 +296,19 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
         // three stay 0.
         if (split_tag.Length == 4)
         {
-            radioButton1.Checked = Convert.ToInt16(split_tag[0]) == 0 ? true : false;
-            radioButton2.Checked = Convert.ToInt16(split_tag[0]) == 0 ? false : true;
-            if (radioButton2.Checked == true)
+            radioButton1.Checked = Convert.ToInt16(split_tag[0]) == 0;
+            radioButton2.Checked = Convert.ToInt16(split_tag[0]) != 0;
+            if (radioButton2.Checked)
             {
-                barwidth = Convert.ToInt16(3);
-                barcodeheight = Convert.ToInt16(95);
-                barcodewidth = Convert.ToInt16(160);
+                barwidth = 3;
+                barcodeheight = 95;
+                barcodewidth = 160;
             }
             else
             {
-                barwidth = Convert.ToInt16(2);
-                barcodeheight = Convert.ToInt16(115);
-                barcodewidth = Convert.ToInt16(150);
+                barwidth = 2;
+                barcodeheight = 115;
+                barcodewidth = 150;
             }
         }
 
@@ -321,13 +321,13 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
         // This fixed string stands in for a missing Appsetting. Field 0 enables printing,
         // field 1 picks the parts (0 = both, 1 = header and barcode, 2 = location and call
         // number), and field 2 is the number of copies.
-        if (hat.Contains("Appsetting") == false)
+        if (!hat.Contains("Appsetting"))
         {
             setting = "true,0,1,Bar Code/Book 2 Days - General ,MM-yyyy hh:mm:ss:tt";
             split = setting.Split(',');
         }
 
-        if (split.Count() == 5 && split[0].ToLower() == "true")
+        if (split.Length == 5 && split[0].ToLower() == "true")
         {
 
             // Throws if ds has fewer than two tables or if table 1 has no rows, even though
@@ -349,7 +349,7 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
                     stringFormat.LineAlignment = StringAlignment.Center;
 
                     // The layout box spans the full width, so the name is centred across the slip.
-                    g.DrawString(ddlcollege.SelectedItem.ToString(), stulib, Brushes.Black, new RectangleF(0, 0, paper_size.Width, 40), stringFormat);
+                    g.DrawString(ddlcollege.SelectedItem.ToString(), collegeFont, Brushes.Black, new RectangleF(0, 0, paper_size.Width, 40), stringFormat);
 
                     img.Save(imgaccno, System.Drawing.Imaging.ImageFormat.Jpeg);
                     System.Drawing.Image img3 = System.Drawing.Image.FromStream(imgaccno);
@@ -362,11 +362,11 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
                     img.Dispose();
 
                     // The barcode is written only when the accession number parses to a non-zero
-                    // integer. The scan writes into the shared max field.
-                    int.TryParse(txtaccesionno.Text, out max);
-                    if (max != 0)
+                    // integer. The scan writes into the shared accno field.
+                    int.TryParse(txtaccesionno.Text, out accno);
+                    if (accno != 0)
                     {
-                        string strbarcod = txtbarcode.Text.ToString();
+                        string strbarcod = txtbarcode.Text;
                         // One extra byte is added for the terminator 10. Each character is
                         // converted through its char code, so a character above 255 throws an
                         // overflow exception.
@@ -374,14 +374,14 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
 
                         for (int i = 0; i < strbarcod.Length; i++)
                         {
-                            capbar[i] = Convert.ToByte(Convert.ToInt16(strbarcod[i]));
+                            capbar[i] = Convert.ToByte(strbarcod[i]);
                         }
-                        capbar.SetValue((byte)10, capbar.Length - 1);
+                        capbar[capbar.Length - 1] = 10;
                         // These are command bytes for bar height, bar width and symbology, taken
                         // from the profile selected above. Convert.ToByte throws if the height is
                         // over 255.
-                        byte[] iys = { 29, 104, Convert.ToByte(barcodeheight), 29, 119, Convert.ToByte(barwidth), 29, 107, 4 };
-                        Buffer = CopyProcess(iys, Buffer);
+                        byte[] barcodeCommand = { 29, 104, Convert.ToByte(barcodeheight), 29, 119, Convert.ToByte(barwidth), 29, 107, 4 };
+                        Buffer = CopyProcess(barcodeCommand, Buffer);
                         Buffer = CopyProcess(capbar, Buffer);
                     }
                 }
@@ -403,45 +403,44 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
                     // Each description comes from the first row of its table, or is empty if that
                     // table has no rows. An index past the table count throws before the null
                     // check is reached.
-                    libraryname = ((ds1.Tables[17] != null) == true && (ds1.Tables[17].Rows.Count > 0)) == true ? ds1.Tables[17].Rows[0]["description"].ToString() : "";
+                    libraryname = ds1.Tables[17] != null && ds1.Tables[17].Rows.Count > 0 ? ds1.Tables[17].Rows[0]["description"].ToString() : "";
 
-                    floor = ((ds1.Tables[16] != null) == true && (ds1.Tables[16].Rows.Count > 0)) == true ? ds1.Tables[16].Rows[0]["description"].ToString() : "";
+                    floor = ds1.Tables[16] != null && ds1.Tables[16].Rows.Count > 0 ? ds1.Tables[16].Rows[0]["description"].ToString() : "";
 
-                    location = ((ds1.Tables[18] != null) == true && (ds1.Tables[18].Rows.Count > 0)) == true ? ds1.Tables[18].Rows[0]["description"].ToString() : "";
+                    location = ds1.Tables[18] != null && ds1.Tables[18].Rows.Count > 0 ? ds1.Tables[18].Rows[0]["description"].ToString() : "";
                   
                     string libflorloc = " " + libraryname + " | " + floor + " | " + location + " "; 
                     // The text box is fixed at 160 × 80 and is not tied to barcodewidth or
                     // barcodeheight.
-                    g.DrawString(libflorloc, stulib1, Brushes.Black, new RectangleF(5, 10, 160, 80), stringFormat);
+                    g.DrawString(libflorloc, locationFont, Brushes.Black, new RectangleF(5, 10, 160, 80), stringFormat);
 
                     img1.Save(imgcallno, System.Drawing.Imaging.ImageFormat.Jpeg);
                     System.Drawing.Image img4 = System.Drawing.Image.FromStream(imgcallno);
                     g.Save();
-                    byte[] inc = { 27, 73, 36 };
-                    Buffer = CopyProcess(inc, Buffer);
-                    byte[] buff1 = BarcodeToPLC1(img4);
+                    byte[] imageCommand = { 27, 73, 36 };
+                    Buffer = CopyProcess(imageCommand, Buffer);
+                    byte[] buff1 = BarcodeToPLC(img4);
                     img4.Dispose();
                     g.Dispose();
                     img1.Dispose();
                     // The location image bytes are appended after the prefix 27, 73, 36.
                     Buffer = Buffer.Concat(buff1).ToArray();
-                    string callno_temp = "" + txtclno.Text.Trim() + "";
-                    char[] tag = callno_temp.ToCharArray();
-                    Byte[] tag_encoue = new Byte[tag.Length];
+                    char[] tag = txtclno.Text.Trim().ToCharArray();
+                    Byte[] tag_encoded = new Byte[tag.Length];
                     for (int i = 0; i < tag.Length; i++)
                     {
                         // Convert.ToByte throws on a call-number character above 255.
-                        tag_encoue[i] = Convert.ToByte(tag[i]);
+                        tag_encoded[i] = Convert.ToByte(tag[i]);
                     }
-                    Array.Resize(ref Buffer, Buffer.Length + tag_encoue.Length);
-                    Array.Copy(tag_encoue, 0, Buffer, Buffer.Length - tag_encoue.Length, tag_encoue.Length);
+                    Array.Resize(ref Buffer, Buffer.Length + tag_encoded.Length);
+                    Array.Copy(tag_encoded, 0, Buffer, Buffer.Length - tag_encoded.Length, tag_encoded.Length);
                 }
                 // Every copy ends with 27, 13, 10. This tail is also appended when split[1]
                 // selects neither part.
                 Array.Resize(ref Buffer, Buffer.Length + 3);
-                Buffer.SetValue((byte)27, Buffer.Length - 3);
-                Buffer.SetValue((byte)13, Buffer.Length - 2);
-                Buffer.SetValue((byte)10, Buffer.Length - 1);
+                Buffer[Buffer.Length - 3] = 27;
+                Buffer[Buffer.Length - 2] = 13;
+                Buffer[Buffer.Length - 1] = 10;
 
             }
         }
@@ -469,13 +468,10 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
         }
         else
         {
-            image = (Bitmap)(img);
+            image = (Bitmap)img;
         }
 
-        int width = image.Width;
-        int height = image.Height;
-
-        IntPtr pnt = reader.MonoImgToHBITMAP(width, height, image);
+        IntPtr pnt = reader.MonoImgToHBITMAP(image.Width, image.Height, image);
         byte[] ret = reader.PrintBanner1(pnt);
 
         reader.FreeImage(pnt);
@@ -496,34 +492,6 @@ public partial class LibraryMod_bookissue : System.Web.UI.Page
         }
 
         return buffer;
-    }
-
-    /// <summary>
-    /// Identical to BarcodeToPLC.
-    /// </summary>
-    private byte[] BarcodeToPLC1(System.Drawing.Image img)
-    {
-        Bitmap image;
-        NativeMethods.BarcodeReader reader = new NativeMethods.BarcodeReader();
-
-        if (img.GetType() != typeof(System.Drawing.Bitmap))
-        {
-            image = new Bitmap(img);
-        }
-        else
-        {
-            image = (Bitmap)(img);
-        }
-
-        int width = image.Width;
-        int height = image.Height;
-
-        IntPtr pnt = reader.MonoImgToHBITMAP(width, height, image);
-        byte[] ret = reader.PrintBanner1(pnt);
-
-        reader.FreeImage(pnt);
-
-        return ret;
     }
 
     #endregion
